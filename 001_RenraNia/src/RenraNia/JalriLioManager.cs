@@ -199,6 +199,7 @@ namespace RenraNia
 
                     var retVal = new GetDocumentStatusDto
                     {
+                        IsSuccess = true,
                         response = documentStatusType.status,
                         responseCode = documentStatusType.code,
                         responseDesc = documentStatusType.description,
