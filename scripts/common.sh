@@ -6,7 +6,7 @@ mkdir -p "$RUN"
 export MONO_IOMAP=all
 export POSTBOX_USER="${POSTBOX_USER:-demo}" POSTBOX_PASSWORD="${POSTBOX_PASSWORD:-demo-password}"
 export POSTBOX_URL="https://localhost:18443/PostBoxService.svc"
-export SQLSERVER_CONNECTION="Server=127.0.0.1,11433;Database=LFlow;User Id=lflow;Password=lflow;Pooling=false"
+export SQLSERVER_CONNECTION="Server=127.0.0.1,11433;Database=LFlow;User Id=lflow;Password=lflow"
 export SQLSERVER_ROWS="$RUN/reportoutputs"
 export SIGNALR_URL="http://127.0.0.1:18080/" SIGNALR_MESSAGES="$RUN/signalr-messages.txt"
 PIDS=()
@@ -45,4 +45,10 @@ start_postbox() {
         --user "$POSTBOX_USER" --password "$POSTBOX_PASSWORD" > "$RUN/postbox.log" 2>&1 &
     PIDS+=($!)
     wait_port 18443
+}
+
+start_sqlserver() {
+    python3 "$ROOT/stubs/sqlserver/sqlserver.py" --port 11433 --rows "$SQLSERVER_ROWS" > "$RUN/sqlserver.log" 2>&1 &
+    PIDS+=($!)
+    wait_port 11433
 }
