@@ -52,3 +52,9 @@ start_sqlserver() {
     PIDS+=($!)
     wait_port 11433
 }
+
+start_signalr() {
+    python3 "$ROOT/stubs/signalr/signalr.py" --port 18080 --messages "$SIGNALR_MESSAGES" > "$RUN/signalr.log" 2>&1 &
+    PIDS+=($!)
+    wait_port 18080
+}

@@ -17,7 +17,7 @@ namespace MyLFlowCustomFunctions_v1002
         }
         public static string GetUtcNowAsString()
         {
-            return DateTime.Now.ToString();
+            return DateTime.UtcNow.ToString();
         }
         public static string JsonSerialize(object o)
         {
