@@ -2,6 +2,7 @@
 set -euo pipefail
 ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
 RUN="$ROOT/.run"
+CERTS="${XDG_CONFIG_HOME:-$HOME/.config}/renrania-stand-ins"
 mkdir -p "$RUN"
 export MONO_IOMAP=all
 export POSTBOX_USER="${POSTBOX_USER:-demo}" POSTBOX_PASSWORD="${POSTBOX_PASSWORD:-demo-password}"
@@ -16,11 +17,15 @@ install_tools() {
         apt-get update -q
         DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete openssl
     fi
-    if [ ! -f "$RUN/cert.pem" ]; then
-        openssl req -x509 -newkey rsa:2048 -nodes -keyout "$RUN/key.pem" -out "$RUN/cert.pem" -days 30 \
-            -subj "/CN=localhost" -addext "subjectAltName=DNS:localhost,IP:127.0.0.1" 2>/dev/null
+    # One certificate a machine, outside the checkout: Mono's store keeps one certificate a
+    # subject, so a new one gets a subject of its own.
+    if ! openssl x509 -checkend 86400 -noout -in "$CERTS/cert.pem" >/dev/null 2>&1; then
+        mkdir -p "$CERTS"
+        openssl req -x509 -newkey rsa:2048 -nodes -keyout "$CERTS/key.pem" -out "$CERTS/cert.pem" -days 365 \
+            -subj "/CN=localhost/O=PostBox stand-in $(date +%Y%m%d%H%M%S)" \
+            -addext "subjectAltName=DNS:localhost,IP:127.0.0.1" 2>/dev/null
     fi
-    cert-sync --quiet --user "$RUN/cert.pem"
+    cert-sync --quiet --user "$CERTS/cert.pem"
 }
 
 build() {
@@ -41,7 +46,7 @@ wait_port() {
 }
 
 start_postbox() {
-    python3 "$ROOT/stubs/postbox/postbox.py" --port 18443 --cert "$RUN/cert.pem" --key "$RUN/key.pem" \
+    python3 "$ROOT/stubs/postbox/postbox.py" --port 18443 --cert "$CERTS/cert.pem" --key "$CERTS/key.pem" \
         --user "$POSTBOX_USER" --password "$POSTBOX_PASSWORD" > "$RUN/postbox.log" 2>&1 &
     PIDS+=($!)
     wait_port 18443
