@@ -56,9 +56,11 @@ namespace RenraNia.Tests
             var missing = new Dictionary<string, object>();
             var activity = Activity();
             activity.LogPath = Path.Combine(folder, "missing", "log.txt");
+            activity.JalriLioFileParameter.ErrorVariableName = "error";
             Directory.CreateDirectory(Path.GetDirectoryName(activity.LogPath));
             activity.Execute(missing, new Dictionary<string, object>());
-            Assert.Empty(missing);
+            Assert.Equal("error", missing.Keys.Single());
+            Assert.Contains("key", (string)missing["error"]);
             Assert.Contains("key", File.ReadAllText(Directory.GetFiles(Path.GetDirectoryName(activity.LogPath)).Single()));
         }
 

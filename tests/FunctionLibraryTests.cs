@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Threading;
 using MyLFlowCustomFunctions_v1002;
 using Xunit;
 
@@ -48,8 +47,6 @@ namespace RenraNia.Tests
         {
             var message = "invoice stored " + Guid.NewGuid();
             MyCustomCommonMethods.InstanceMessage(StandIns.SignalRUrl, message);
-            for (int i = 0; i < 50 && !Received(message); i++)
-                Thread.Sleep(100);
             Assert.True(Received(message));
         }
 

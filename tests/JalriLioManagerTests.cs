@@ -48,7 +48,10 @@ namespace RenraNia.Tests
             Assert.Equal(Invoice(uuid), File.ReadAllText(Path.Combine(folder, "inv.xml")));
             using (var zip = ZipFile.OpenRead(Path.Combine(folder, "inv.zip")))
             using (var reader = new StreamReader(zip.Entries[0].Open()))
+            {
+                Assert.Equal("inv.xml", zip.Entries[0].FullName);
                 Assert.Equal(Invoice(uuid), reader.ReadToEnd());
+            }
         }
 
         [Fact]

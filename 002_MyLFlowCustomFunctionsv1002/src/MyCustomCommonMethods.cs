@@ -53,7 +53,7 @@ namespace MyLFlowCustomFunctions_v1002
                     // The hub proxy must be created before Start, because the SignalR client only
                     // subscribes to hubs that are registered before the connection starts.
                     connection.Start().Wait();
-                    hubProxy.Invoke("Notify", message);
+                    hubProxy.Invoke("Notify", message).Wait();
                 }
                 catch
                 {

@@ -118,12 +118,12 @@ namespace RenraNia
             {
                 using (ZipArchive archive = ZipFile.Open(zipSrc, ZipArchiveMode.Create))
                 {
-                    ZipArchiveEntry readmeEntry = archive.CreateEntryFromFile(xmlSrc, xmlSrc);
+                    ZipArchiveEntry readmeEntry = archive.CreateEntryFromFile(xmlSrc, fileName + ".xml");
 
                 }
             }
 
-            return SendDocument(paramList, File.ReadAllBytes(zipSrc), zipSrc);
+            return SendDocument(paramList, File.ReadAllBytes(zipSrc), fileName + ".zip");
 
         }
         public GetDocumentDto GetDocumentData(string uuid, bool isEInvoice)
@@ -196,6 +196,8 @@ namespace RenraNia
                     DocumentStatusType documentStatusType;
                     // Always queries with DOCUMENTTYPE=EINVOICE, whatever the document type is.
                     var result = ws.GetDocumentStatus1(cacheLogin.Response.sessionID, uuid, new[] { "DOCUMENTTYPE=EINVOICE" }, out documentStatusType);
+                    if (result.resultCode != 1)
+                        return new GetDocumentStatusDto { IsSuccess = false, Message = result.resultMsg };
 
                     var retVal = new GetDocumentStatusDto
                     {

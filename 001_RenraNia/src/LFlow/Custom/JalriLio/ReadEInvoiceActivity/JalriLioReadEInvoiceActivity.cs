@@ -38,8 +38,8 @@ namespace LFlow.Custom.JalriLio.ReadEInvoiceActivity
         }
 
         /// <summary>
-        /// Any exception is caught and only logged. Flow variables written before the failure keep
-        /// their new values, and the GUID variable is left untouched. Nothing happens when
+        /// A failed download, or any exception, is logged and its message written to the error
+        /// variable; the GUID variable is then left untouched. Nothing happens when
         /// JalriLioFileParameter is null.
         /// </summary>
         public void Execute(Dictionary<string, object> flowVariables, Dictionary<string, object> baseVariables)
@@ -69,7 +69,9 @@ namespace LFlow.Custom.JalriLio.ReadEInvoiceActivity
                     else
                     {
                         flowVariables[JalriLioFileParameter.ResultVariableName] = result.Message;
+                        flowVariables[JalriLioFileParameter.ErrorVariableName] = result.Message;
                         loghelper.Write(result.Message);
+                        return;
 
                     }
                   
@@ -132,6 +134,8 @@ namespace LFlow.Custom.JalriLio.ReadEInvoiceActivity
             catch (System.Exception ex)
             {
                 loghelper.Write(ex.Message + ex.Source);
+                if (JalriLioFileParameter != null)
+                    flowVariables[JalriLioFileParameter.ErrorVariableName] = ex.Message;
             }
                 }
 
