@@ -46,23 +46,23 @@ namespace LFlow.Custom.JalriLio.ReadEInvoiceActivity
         {
             var loghelper = new LogHelper(LogPath);
          
-        try
+            try
             {
                 if (JalriLioFileParameter != null)
                 {
                     // Throws KeyNotFoundException when the flow has no variable with this name.
                     // The catch below logs it.
-                    string _EInvoiceFileName = flowVariables[JalriLioFileParameter.EInvoiceFileName].ToString();
+                    string eInvoiceUuid = flowVariables[JalriLioFileParameter.EInvoiceFileName].ToString();
 
                     JalriLioManager manager = new JalriLioManager(new LoginDto { UserName = JalriLioFileParameter.UserName, Password = JalriLioFileParameter.Password, VersioEndPointAddress = JalriLioFileParameter.VersioEndPointAddress });
-                    var result = manager.GetDocumentData(_EInvoiceFileName, true);
+                    var result = manager.GetDocumentData(eInvoiceUuid, true);
                    
                     if (result.IsSuccess)
                     {
                         // Rejects a service-supplied file name that would resolve outside the log
                         // folder.
                         var path = CombineInsideFolder(new FileInfo(LogPath).DirectoryName, result.FileName);
-                        System.IO.File.WriteAllBytes(path, result.Data);
+                        File.WriteAllBytes(path, result.Data);
                         flowVariables[JalriLioFileParameter.ResultVariableName] = path;
                         loghelper.Write(path);
                     }
@@ -75,19 +75,17 @@ namespace LFlow.Custom.JalriLio.ReadEInvoiceActivity
 
                     }
                   
-                    string DbConnection1 = DbConnection;
-                    Guid StorageGuid = System.Guid.NewGuid();
-                    string StorageGuidString = StorageGuid.ToString().ToUpperInvariant();
+                    string StorageGuidString = Guid.NewGuid().ToString().ToUpperInvariant();
                     loghelper.Write(StorageGuidString);
 
                     // The zip path is read back from the result variable rather than kept from the
                     // download step.
-                    string pdfReferenceVariableValue = flowVariables[JalriLioFileParameter.ResultVariableName].ToString();
-                    loghelper.Write("zipFile>"+ pdfReferenceVariableValue);
+                    string zipFilePath = flowVariables[JalriLioFileParameter.ResultVariableName].ToString();
+                    loghelper.Write("zipFile>"+ zipFilePath);
                     string pdfFilePath = "";
                     
                     string fileName = "";
-                    using (ZipArchive archive = ZipFile.Open(pdfReferenceVariableValue, ZipArchiveMode.Read))
+                    using (ZipArchive archive = ZipFile.Open(zipFilePath, ZipArchiveMode.Read))
                     {
                         // First() throws on an empty archive. Only the first entry is stored, and
                         // any other entries are ignored.
@@ -104,8 +102,8 @@ namespace LFlow.Custom.JalriLio.ReadEInvoiceActivity
                     FileInfo fileInfo = new FileInfo(pdfFilePath);
                     loghelper.Write("fileInfo.Extension>" + fileInfo.Extension);
                     loghelper.Write("fileInfo.FullName>" + fileInfo.FullName);
-                    int tempint=0;
-                    using (var connection = new SqlConnection(DbConnection1))
+                    int reportOutputId=0;
+                    using (var connection = new SqlConnection(DbConnection))
                     {
                         connection.Open();
                         // OUTPUT INSERTED.ID returns the new row id in the same round trip. The
@@ -121,14 +119,11 @@ namespace LFlow.Custom.JalriLio.ReadEInvoiceActivity
                             // "ABC123".
                             command.Parameters.AddWithValue("@REPORTNAME", fileName.Replace(".pdf",""));
                             command.Parameters.AddWithValue("@FILETYPE", 0);
-                            tempint = (int)command.ExecuteScalar();
+                            reportOutputId = (int)command.ExecuteScalar();
                         }
                     }
                   
-                    // This is the inserted row id, e.g. 42 becomes "42".
-                    string StorageGuidStringToUpper = tempint.ToString();
-
-                    flowVariables[JalriLioFileParameter.GuIdVariableName] = StorageGuidStringToUpper;
+                    flowVariables[JalriLioFileParameter.GuIdVariableName] = reportOutputId.ToString();
                 }
             }
             catch (System.Exception ex)
@@ -137,7 +132,7 @@ namespace LFlow.Custom.JalriLio.ReadEInvoiceActivity
                 if (JalriLioFileParameter != null)
                     flowVariables[JalriLioFileParameter.ErrorVariableName] = ex.Message;
             }
-                }
+        }
 
 
         /// <summary>
