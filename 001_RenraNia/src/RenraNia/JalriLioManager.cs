@@ -77,7 +77,7 @@ namespace RenraNia
                 documentType.binaryData = new JalriLio.base64BinaryData();
                 documentType.binaryData.Value = fileData;
                 documentType.fileName = fileName;
-                documentType.hash = ComputeMD5Hash(fileData);
+                documentType.hash = ComputeSHA256Hash(fileData);
 
                 Int32 refId;
 
@@ -118,7 +118,7 @@ namespace RenraNia
             {
                 using (ZipArchive archive = ZipFile.Open(zipSrc, ZipArchiveMode.Create))
                 {
-                    ZipArchiveEntry readmeEntry = archive.CreateEntryFromFile(xmlSrc, fileName + ".xml");
+                    archive.CreateEntryFromFile(xmlSrc, fileName + ".xml");
 
                 }
             }
@@ -199,7 +199,7 @@ namespace RenraNia
                     if (result.resultCode != 1)
                         return new GetDocumentStatusDto { IsSuccess = false, Message = result.resultMsg };
 
-                    var retVal = new GetDocumentStatusDto
+                    return new GetDocumentStatusDto
                     {
                         IsSuccess = true,
                         response = documentStatusType.status,
@@ -207,7 +207,6 @@ namespace RenraNia
                         responseDesc = documentStatusType.description,
                         envelopeId = documentStatusType.envelopeId
                     };
-                    return retVal;
                 }
 
                 catch (Exception ex)
@@ -226,11 +225,10 @@ namespace RenraNia
         {
            
             var binding = new BasicHttpsBinding();
-            // 2147483647 is int.MaxValue, which lifts the WCF default limit of 65536 bytes so
-            // large documents fit. In buffered mode MaxBufferSize must equal
-            // MaxReceivedMessageSize.
-            binding.MaxReceivedMessageSize = 2147483647;
-            binding.MaxBufferSize = 2147483647;
+            // int.MaxValue lifts the WCF default limit of 65536 bytes so large documents fit. In
+            // buffered mode MaxBufferSize must equal MaxReceivedMessageSize.
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferSize = int.MaxValue;
            
             EndpointAddress endpoint = new EndpointAddress(cacheLogin.VersioEndPointAddress);
             return new PostBoxServiceClient(binding, endpoint);
@@ -239,11 +237,11 @@ namespace RenraNia
         /// <summary>
         /// Produces a SHA-256 digest as 64 lowercase hex characters.
         /// </summary>
-        string ComputeMD5Hash(byte[] fileContents)
+        string ComputeSHA256Hash(byte[] fileContents)
         {
-            using (var md5 = SHA256.Create())
+            using (var sha256 = SHA256.Create())
             {
-                byte[] hash = md5.ComputeHash(fileContents);
+                byte[] hash = sha256.ComputeHash(fileContents);
                 return ToHexString(hash);
             }
 
@@ -255,7 +253,7 @@ namespace RenraNia
         {
             var builder = new StringBuilder();
             foreach (byte b in bytes)
-                builder.Append(b.ToString("x2").ToLower());
+                builder.Append(b.ToString("x2"));
 
             return builder.ToString();
         }
