@@ -77,9 +77,9 @@ namespace RenraNia.Tests
         }
 
         [Fact]
-        public void WriteAllVaribales_WritesBothHeadersAndIndentedJson()
+        public void WriteAllVariables_WritesBothHeadersAndIndentedJson()
         {
-            new LogHelper(Path.Combine(folder, "log.txt")).WriteAllVaribales(
+            new LogHelper(Path.Combine(folder, "log.txt")).WriteAllVariables(
                 new Dictionary<string, object> { { "result", "x" } }, new Dictionary<string, object> { { "user", 7 } });
             var expected = string.Join("\n", "<<<<< flowVariables >>>>>", "{", "  \"result\": \"x\"", "}",
                 "<<<<< baseVariables >>>>>", "{", "  \"user\": 7", "}", "");

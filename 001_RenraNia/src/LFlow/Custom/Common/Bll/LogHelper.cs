@@ -38,7 +38,7 @@ namespace LFlow.Custom.Common.Bll
             }
         }
 
-        public void WriteAllVaribales(
+        public void WriteAllVariables(
             Dictionary<string, object> flowVariables
             , Dictionary<string, object> baseVariables
             )
